@@ -3,12 +3,12 @@ using System.Collections;
 
 using System.Xml;
 using System.Collections.Generic;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
 using System.Web.UI.WebControls;
 using System.Web.SessionState;
-using Ramco.VW.RT.State;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.State;
+using Plf.Norvano.WebCallout.Interface;
 using System.Web;
 namespace IlboCallOutHandlers
 {
