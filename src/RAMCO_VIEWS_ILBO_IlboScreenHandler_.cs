@@ -1352,7 +1352,7 @@ namespace IlboCallOutHandlers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1364,7 +1364,7 @@ namespace IlboCallOutHandlers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1455,7 +1455,7 @@ namespace IlboCallOutHandlers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1468,7 +1468,7 @@ namespace IlboCallOutHandlers
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("rtclmcfprmoblcfwz" + " : " + "PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1501,7 +1501,7 @@ namespace IlboCallOutHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("rtclmcfprmmaucfprz : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rtclmcfprmmaucfprz : PreProcess2()", "ILBO0012", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
             }
@@ -1515,7 +1515,7 @@ namespace IlboCallOutHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("rtclmcfprmmaucfprz : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rtclmcfprmmaucfprz : PreProcess2()", "ILBO0012", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
             }
@@ -1634,7 +1634,7 @@ namespace IlboCallOutHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("rtclmcfprmmaucfprz : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rtclmcfprmmaucfprz : PreProcess3()", "ILBO0013", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
             }
@@ -1648,7 +1648,7 @@ namespace IlboCallOutHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("rtclmcfprmmaucfprz : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("rtclmcfprmmaucfprz : PreProcess3()", "ILBO0013", ex.Message);
 
                 throw new System.Exception(ex.Message, ex);
             }
